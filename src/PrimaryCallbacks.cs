@@ -1,0 +1,13 @@
+public sealed partial class PrimaryCallbacks : ProfileBase {
+	private MessageHandler _messageHandler;
+
+	private ValidationHandler _validationHandler;
+
+	public delegate void MessageHandler(string message);
+
+	/// <summary>
+	/// The bool return is the validation result. SecondaryCallbacks declares separate delegate
+	/// types that are not interchangeable with these.
+	/// </summary>
+	public delegate bool ValidationHandler(string arg1, string arg2, string arg3, SessionInfo session);
+}
