@@ -3,6 +3,23 @@ public sealed partial class PrimaryCallbacks : ProfileBase {
 
 	private ValidationHandler _validationHandler;
 
+	public PrimaryCallbacks(MessageHandler messageHandler, ValidationHandler validationHandler) {
+		this._messageHandler = messageHandler;
+		this._validationHandler = validationHandler;
+	}
+
+	public override string GetName() {
+		return nameof(PrimaryCallbacks);
+	}
+
+	public override string GetSummary() {
+		return string.Join(", ", this.Items);
+	}
+
+	public override void Refresh() {
+		this._messageHandler(this.GetSummary());
+	}
+
 	public delegate void MessageHandler(string message);
 
 	/// <summary>
