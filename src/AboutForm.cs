@@ -27,9 +27,7 @@ public sealed partial class AboutForm : Form {
 		this._editionLabel.Text = string.Format(Strings.azy(), EnvironmentInfo.ahi() ? Strings.azz() : Strings.baa(), LabelSetup.LabelName);
 		this._companyLabel.Text = string.Format(Strings.byi(), LabelSetup.CompanyName);
 		if (Common.MyCultureInfo() == StringDecoder.qc(589312859)) {
-			// string.Format with no arguments still parses the name as a format string, so a brace
-			// in it throws FormatException.
-			this._copyrightLabel.Text = string.Format(LabelSetup.LabelName, new object[0]) + StringDecoder.qc(589312866) + string.Format(LabelSetup.CompanyName, new object[0]) + StringDecoder.qc(589312877);
+			this._copyrightLabel.Text = LabelSetup.LabelName + StringDecoder.qc(589312866) + LabelSetup.CompanyName + StringDecoder.qc(589312877);
 		} else {
 			this._copyrightLabel.Text = string.Format(Strings.azx(), LabelSetup.LabelName, LabelSetup.CompanyName);
 		}
