@@ -11,11 +11,8 @@ public abstract class ProfileBase {
 
 	public OptionSet Options = new OptionSet();
 
-	/// <summary>
-	/// string.Clone returns the same instance, and a null name throws NullReferenceException.
-	/// </summary>
 	public override string ToString() {
-		return (string)this.GetName().Clone();
+		return this.GetName();
 	}
 
 	public abstract string GetName();
