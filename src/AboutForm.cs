@@ -23,8 +23,8 @@ public sealed partial class AboutForm : Form {
 	public AboutForm() {
 		this.InitializeComponent();
 		this._descriptionLabel.Text = Strings.bab();
-		this._titleLabel.Text = string.Format(StringDecoder.qc(589312839), Common.VersionString, EnvironmentInfo.ahi() ? Strings.bco() : Strings.bcp(), LabelSetup.LabelName);
-		this._editionLabel.Text = string.Format(Strings.azy(), EnvironmentInfo.ahi() ? Strings.azz() : Strings.baa(), LabelSetup.LabelName);
+		this._titleLabel.Text = string.Format(StringDecoder.qc(589312839), Common.VersionString, EnvironmentInfo.Is64BitProcess() ? Strings.bco() : Strings.bcp(), LabelSetup.LabelName);
+		this._editionLabel.Text = string.Format(Strings.azy(), EnvironmentInfo.Is64BitProcess() ? Strings.azz() : Strings.baa(), LabelSetup.LabelName);
 		this._companyLabel.Text = string.Format(Strings.byi(), LabelSetup.CompanyName);
 		if (Common.MyCultureInfo() == StringDecoder.qc(589312859)) {
 			this._copyrightLabel.Text = LabelSetup.LabelName + StringDecoder.qc(589312866) + LabelSetup.CompanyName + StringDecoder.qc(589312877);

@@ -2,7 +2,7 @@ using System;
 
 namespace Helper {
 	public static class EnvironmentInfo {
-		public static bool ahi() {
+		public static bool Is64BitProcess() {
 			return Environment.Is64BitProcess;
 		}
 	}
